@@ -1,0 +1,24 @@
+using Docnet.Core.Editors;
+using Brabenor.DeamonExe;
+
+namespace BrabeNor.DeamonExe
+{
+    public static class DocnetHelper
+    {
+        /// <summary>
+        /// Wraps the JPEG bytes as a single-page PDF and uploads it, with backslashes turned into
+        /// forward slashes so the object key is a storage path.
+        /// </summary>
+        public static async Task GeneratePDFfromImage(byte[] bytes, string destinaton)
+        {
+            JpegImage file = new()
+            {
+                Bytes = bytes,
+                Width = 1024,
+                Height = 1024
+            };
+            byte[] docBytes = Docnet.Core.DocLib.Instance.JpegToPdf(new JpegImage[] { file });
+            await AWSStorage.UploadFileToAWS(new MemoryStream(docBytes), destinaton.Replace("\\", "/"));
+        }
+    }
+}
