@@ -235,7 +235,7 @@ namespace BrabeNor.Domain
     /// <summary>
     /// x and y give the note position on the page; Fixed and Opened hold its display state.
     /// </summary>
-    public class QuickNote
+    public class QuickNoteItem
     {
         public int NoteId { get; set; }
         public int PageId { get; set; }

@@ -1,4 +1,4 @@
-namespace BrabeNor.Domain
+namespace BrabeNor.Domain.Enum
 {
     /// <summary>
     /// Starts at 1, so default(StreamType), which is 0, matches no member.

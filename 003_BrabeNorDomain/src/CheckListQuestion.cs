@@ -1,0 +1,9 @@
+namespace BrabeNor.Domain
+{
+    /// <summary>
+    /// A question of a folder's checklist.
+    /// </summary>
+    public class CheckListQuestion
+    {
+    }
+}
