@@ -617,7 +617,7 @@ namespace ServiceReference1 {
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
                 result.MaxReceivedMessageSize = 2147483647;
                 result.AllowCookies = true;
-                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                result.Security.Mode = QuanetecWCFServiceClient.GetEndpointAddress(endpointConfiguration).Uri.Scheme == System.Uri.UriSchemeHttps ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None;
                 return result;
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
@@ -625,7 +625,7 @@ namespace ServiceReference1 {
         
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_IQuanetecWCFService_soap)) {
-                return new System.ServiceModel.EndpointAddress("https://www.docstore.example/webservice.asmx");
+                return new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["ServiceAddress"] ?? "https://www.docstore.example/webservice.asmx");
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }

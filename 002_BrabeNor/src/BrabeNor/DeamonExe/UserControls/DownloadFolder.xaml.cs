@@ -1,6 +1,6 @@
 using BrabeNor.Common;
 using BrabeNor.Common.Utility;
-using Brabenor.DeamonExe.ServiceReference1;
+using ServiceReference1;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
