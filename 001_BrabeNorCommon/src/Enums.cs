@@ -37,6 +37,15 @@ namespace BrabeNor.Common
             CasboUsers = 3
         };
 
+        /// <summary>
+        /// What CheckIsDeletedByAdmin answers for a user.
+        /// </summary>
+        public enum DeleteByAdmin
+        {
+            NotDeleted = 0,
+            DeletedByAdmin = 1
+        };
+
         public enum UserLogs
         {
             Create = 1,
@@ -152,7 +161,14 @@ namespace BrabeNor.Common
             [Description("SavedWorkFlow")]
             SavedWorkFlow = 17,
             [Description("BatchSFTPUpload")]
-            BatchSFTPUpload=18
+            BatchSFTPUpload=18,
+            SharedWithMeTab = 19,
+            SharquaneTecTab = 20,
+            CaseSharquaneTec = 21,
+            CaseSharedWithMe = 22,
+            MyFilesTab = 23,
+            Cases = 24,
+            MultiPageSelection = 25
         }
 
         /// <summary>
@@ -336,7 +352,8 @@ namespace BrabeNor.Common
         {
             Permanent = 1,
             Optional = 2,
-            Disposable = 3
+            Disposable = 3,
+            Document = 4
         };
         
         /// <summary>
@@ -442,7 +459,8 @@ namespace BrabeNor.Common
             Restore = 3,
             Move = 4,
             Seal = 5,
-            Unseal = 6
+            Unseal = 6,
+            Upload = 7
         };
 
         public enum EdFormsLog
@@ -606,7 +624,13 @@ namespace BrabeNor.Common
            ODP=11,
            JPG=12,
            PNG=13,
-           OTHERS=14
+           OTHERS=14,
+           /// <summary>
+           /// The names that the download reads: Pdf is PDF, and UnKnow is OTHERS, whose extension
+           /// comes from the document's full file name.
+           /// </summary>
+           Pdf=PDF,
+           UnKnow=OTHERS
         }
 
         /// <summary>

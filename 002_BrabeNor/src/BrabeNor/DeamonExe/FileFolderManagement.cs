@@ -155,11 +155,11 @@ namespace BrabeNor.DeamonExe
                 var source = workItem.MachinePath + "/" + encodeName;
                 // Defaults to 1 page for JPEG, for other types, and when the PDF cannot be read.
                 int pageCount = 1;
-                if (workItem.ContentType == Common.Utility.StreamType.JPG)
+                if (workItem.ContentType == Common.Enums.StreamType.JPG)
                 {
                     await DocnetHelper.GeneratePDFfromImage(fileBytes, source + ".pdf");
                 }
-                else if (workItem.ContentType == Common.Utility.StreamType.PDF)
+                else if (workItem.ContentType == Common.Enums.StreamType.PDF)
                 {
                     try
                     {
@@ -172,13 +172,13 @@ namespace BrabeNor.DeamonExe
 
                     }
                 }
-                else if (workItem.ContentType != Common.Utility.StreamType.JPG || workItem.ContentType != Common.Utility.StreamType.PDF)
+                else if (workItem.ContentType != Common.Enums.StreamType.JPG || workItem.ContentType != Common.Enums.StreamType.PDF)
                 {
-                    workItem.ContentType = Common.Utility.StreamType.OTHERS;
+                    workItem.ContentType = Common.Enums.StreamType.OTHERS;
                 }
                 // The full file name is sent only for OTHERS content; the display name fills both
                 // name fields.
-                string outputValue = client.DocumentsInsertAsync(displayFileName, workItem.FolderID, workItem.UID, workItem.Path, workItem.DividerID, pageCount, (float)size, displayFileName, (int)workItem.ContentType, lastOrder + 1, className, workItem.ContentType == Common.Utility.StreamType.OTHERS ? fullFileName : null, isMoved, movedDividerId, movedBy, null, null).Result.Body.DocumentsInsertResult;
+                string outputValue = client.DocumentsInsertAsync(displayFileName, workItem.FolderID, workItem.UID, workItem.Path, workItem.DividerID, pageCount, (float)size, displayFileName, (int)workItem.ContentType, lastOrder + 1, className, workItem.ContentType == Common.Enums.StreamType.OTHERS ? fullFileName : null, isMoved, movedDividerId, movedBy, null, null).Result.Body.DocumentsInsertResult;
                 newDocumentId = Convert.ToInt64(outputValue);
                 return newDocumentId + "#" + (lastOrder + 1).ToString();
             }

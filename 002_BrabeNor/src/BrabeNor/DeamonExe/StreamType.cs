@@ -1,7 +1,6 @@
 using Brabenor.DeamonExe.Models;
 using MessageBox = System.Windows.MessageBox;
 using ExcelDataReader;
-using Aspose.Cells;
 
 namespace BrabeNor.DeamonExe
 {

@@ -13,7 +13,7 @@ namespace BrabeNor.DeamonExe
         public long DividerID { get; set; }
         public string UID { get; set; }
         public Stream Content { get; set; }
-        public Common.Utility.StreamType ContentType { get; set; }
+        public Common.Enums.StreamType ContentType { get; set; }
         public string MachinePath { get; set; }
         public int FileID { get; set; }
         public int UFileID { get; set; }

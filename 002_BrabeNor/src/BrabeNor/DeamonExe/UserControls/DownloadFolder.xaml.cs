@@ -10,7 +10,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using BrabeNor.Common.Enums;
+using Folders = BrabeNor.Common.Enums.Folders;
+using StreamType = BrabeNor.Common.Enums.StreamType;
 
 namespace Brabenor.DeamonExe.UserControls
 {

@@ -34,13 +34,13 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
 
         #region Global Variables
 
-        ServiceReference1.QuanetecWCFServiceClient client = new ServiceReference1.QuanetecWCFServiceClient();
+        protected ServiceReference1.QuanetecWCFServiceClient client = new ServiceReference1.QuanetecWCFServiceClient();
         /// <summary>
         /// Both counters start at 1 and are shown minus one, so each names the next entry's number.
         /// </summary>
         private int _fileCount = 1;
         private int _fileSuccessCount = 1;
-        private static string RootPath => Convert.ToString(ConfigurationManager.AppSettings["BatchUploadRootPath"]);
+        protected static string RootPath => Convert.ToString(ConfigurationManager.AppSettings["BatchUploadRootPath"]);
         /// <summary>
         /// The setting is in GB and is converted to bytes in an int.
         /// </summary>
@@ -234,7 +234,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                 indexSheetRows.RenameDocName = row.Field<string>("RenameDocumentName").ToString().Trim();
         }
 
-        private void FetchFilesFromCDrive()
+        protected void FetchFilesFromCDrive()
         {
             textBox1.Text = string.Empty;
             textbox_queue.Text = string.Empty;
@@ -263,7 +263,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
             }
         }
 
-        private bool IsValidFilePath(string filePath)
+        protected bool IsValidFilePath(string filePath)
         {
             // Files already moved to the deleted work area are never queued again.
             if (filePath.IndexOf("\\_Deleted\\", StringComparison.OrdinalIgnoreCase) >= 0)
@@ -321,7 +321,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
             catch (Exception ex) { }
         }
 
-        private async Task Start()
+        protected virtual async Task Start()
         {
             try
             {
@@ -845,11 +845,11 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                 fName = fName.Replace("#", "");
                 fName = fName.Replace("&", "");
                 fName = fName.Replace("+", "");
-                fName = BrabeNor.Common.Utility.CommonHelper.SubStringFilename(fName);
+                fName = AWSStorage.SubStringFilename(fName);
                 string encodeName = System.Web.HttpUtility.UrlPathEncode(fName);
                 encodeName = encodeName.Replace("%", "$");
                 string fileName = path + "/" + encodeName;
-                fileName = path + "/" + BrabeNor.Common.Utility.CommonHelper.ChangeExtension(fileName);
+                fileName = path + "/" + ChangeExtension(fileName);
                 // May return a different name when one already exists at that path. The object is
                 // stored under the returned name.
                 fileName = await BrabeNor.DeamonExe.FileFolderManagement.GetRenameFileName(fileName);
@@ -895,7 +895,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
         #endregion
 
         #region Utility Functions
-        private float CalculateFolderSizeInMB(string folder)
+        protected float CalculateFolderSizeInMB(string folder)
         {
             float totalSize = 0;
             try
@@ -979,7 +979,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                 string error = ex.Message;
             }
         }
-        private async Task InsertErrorLog(Exception ex, string errorMsg, string action, int folderId, long dividerId, string uid, long documentId = 0, string fileName = "")
+        protected async Task InsertErrorLog(Exception ex, string errorMsg, string action, int folderId, long dividerId, string uid, long documentId = 0, string fileName = "")
         {
             try
             {

@@ -2,13 +2,12 @@ using System;
 using System.Windows;
 using System.Linq;
 using System.Windows.Controls;
-using BrabeNor.Common.Enums;
+using static BrabeNor.Common.Enums;
 using ServiceReference1;
 using WCFUsers = ServiceReference1.WCFUsers;
 using BrabeNor.Common;
 using Brabenor.DeamonExe.UserControls;
 using BrabeNor.Common.Utility;
-using BrabeNor.Common.Model;
 
 namespace Brabenor.DeamonExe
 {
@@ -79,7 +78,7 @@ namespace Brabenor.DeamonExe
                 {
                     if (isApproved)
                     {
-                        bool result = client.GetRolesForUserAsync(username, UserRoles.Administrator.ToString()).Result.Body.GetRolesForUserResult;
+                        bool result = client.GetRolesForUserAsync(username, UserRoles.Administrators.ToString()).Result.Body.GetRolesForUserResult;
                         if (result)
                         {
                             string message = String.Format("The username: {0} does not exists for Edfile login in our system. Please contact your administrator for more details.", username);
