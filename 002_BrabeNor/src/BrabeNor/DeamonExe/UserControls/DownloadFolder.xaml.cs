@@ -296,9 +296,8 @@ namespace Brabenor.DeamonExe.UserControls
                                         string sourcePath = document.PathName;
                                         var isSealedFile = client.CheckIsFileSealedAsync(userid, document.DocumentID.ToString()).Result.Body.CheckIsFileSealedResult;
                                         // For a sealed file, the seal folder and the user id are
-                                        // appended to the source path. The separator is " / ",
-                                        // with spaces on both sides, exactly as written.
-                                        if (isSealedFile) sourcePath = document.PathName + "/" + ConfigurationManager.AppSettings["SealDocumentPath"] + " / " + userid;
+                                        // appended to the source path.
+                                        if (isSealedFile) sourcePath = document.PathName + "/" + ConfigurationManager.AppSettings["SealDocumentPath"] + "/" + userid;
 
                                         string fileName1 = document.Name + extention;
 
@@ -401,12 +400,10 @@ namespace Brabenor.DeamonExe.UserControls
                         }
                     }
 
-                    // This finds "FolderList : " but removes a length measured by "WorkAreaList :
-                    // ", so the number of characters removed differs from the label found.
                     var lastIndx = textbox_queue.Text.LastIndexOf("FolderList : ");
                     if (lastIndx >= 0)
                     {
-                        textbox_queue.Text = textbox_queue.Text.Remove(lastIndx, "WorkAreaList : ".Length);
+                        textbox_queue.Text = textbox_queue.Text.Remove(lastIndx, "FolderList : ".Length);
                     }
                 }
 
@@ -417,8 +414,8 @@ namespace Brabenor.DeamonExe.UserControls
 
                     try
                     {
-                        // Each work area has its own try. The success message after the catch is
-                        // still written when a work area fails.
+                        // Each work area has its own try. One that fails or is not downloaded is
+                        // logged and not reported as downloaded.
                         foreach (var workAreaItem in workAreaSet)
                         {
                             try
@@ -446,13 +443,14 @@ namespace Brabenor.DeamonExe.UserControls
 
                                 string file = strFileName;
                                 // A null download means the object was not found. It is logged as
-                                // an error, but the item is still reported as successful.
+                                // an error and not reported as downloaded.
                                 if(data!=null)
                                 {
                                     string filePath = Path.Combine(folderPath, file);
                                     if (!IsInsideFolder(folderPath, filePath))
                                     {
                                         DownloadFolder.InsertErrorLog_WorkArea(null, strFileName + " resolves outside the download folder", "Start", serviceResponse.Body.GetAllAccountDetailsByUIdResult.UID, workAreaId);
+                                        continue;
                                     }
                                     else
                                     {
@@ -465,6 +463,7 @@ namespace Brabenor.DeamonExe.UserControls
                                 else
                                 {
                                     DownloadFolder.InsertErrorLog_WorkArea(null, strFileName + " is not exist", "Start", serviceResponse.Body.GetAllAccountDetailsByUIdResult.UID, workAreaId);
+                                    continue;
                                 }
 
                            
@@ -477,16 +476,7 @@ namespace Brabenor.DeamonExe.UserControls
                                 string message = "Failed to download workarea - " + strFileName + "\n";
                                 DisplayTextBoxValue(textBox1, message);
                                 textBox1.AppendText(Environment.NewLine);
-
-                                // folderName here holds the last folder processed, not the
-                                // work-area file name.
-                                message = "(" + _folderSuccessCount.ToString() + ")  " + folderName;
-                                DisplayTextBoxValue(textbox_success, message);
-                                SuccessTabHeader.Header = "Successful download(" + _folderSuccessCount.ToString() + ")";
-                                textbox_success.AppendText(Environment.NewLine);
-
-                                _folderSuccessCount++;
-
+                                continue;
                             }
 
                             string message1 = "WorkArea File - " + strFileName + " has been downloaded successfully !!! \n";

@@ -42,9 +42,9 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
         private int _fileSuccessCount = 1;
         protected static string RootPath => Convert.ToString(ConfigurationManager.AppSettings["BatchUploadRootPath"]);
         /// <summary>
-        /// The setting is in GB and is converted to bytes in an int.
+        /// The setting is in GB and is converted to bytes.
         /// </summary>
-        private static int MaxSize => Convert.ToInt32(ConfigurationManager.AppSettings["SizeLimit"]) * 1024 * 1024 * 1024;
+        private static long MaxSize => Convert.ToInt64(ConfigurationManager.AppSettings["SizeLimit"]) * 1024 * 1024 * 1024;
         /// <summary>
         /// The setting is in MB and compared against byte sizes.
         /// </summary>
@@ -138,7 +138,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     return;
                 }
 
-                int totalSize = 0;
+                long totalSize = 0;
                 IndexSheetRowsModel indexSheetRows = new IndexSheetRowsModel();
 
                 for (int i = 0; i < rowCount; i++)
@@ -270,9 +270,9 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
             {
                 return false;
             }
-            // Only PDFs exactly five directory levels below C:\Sync are queued, regardless of
-            // RootPath, although uploads also accept images.
-            string pattern = @"^C:\\Sync\\[^\\]+\\[^\\]+\\[^\\]+\\[^\\]+\\[^\\]+\.pdf$";
+            // Only PDFs at RootPath\UserName\Cabinet\FolderId\SubFolder\ are queued, although
+            // uploads also accept images.
+            string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(RootPath) + @"[^\\]+\\[^\\]+\\[^\\]+\\[^\\]+\\[^\\]+\.pdf$";
             return System.Text.RegularExpressions.Regex.IsMatch(filePath, pattern);
         }
 
@@ -614,7 +614,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
 
                     if (fileSize > EachFileMaxSize)
                     {
-                        msg = "Cannot upload " + filePath + " file, because size is greater than " + EachFileMaxSize + " MB" + "\n";
+                        msg = "Cannot upload " + filePath + " file, because size is greater than " + EachFileMaxSize / 1024 / 1024 + " MB" + "\n";
                         DisplayTextBoxValue(textBox1, msg);
                     }
                     else
