@@ -42,7 +42,6 @@ namespace BrabeNor.Common
         /// </summary>
         public enum DeleteByAdmin
         {
-            NotDeleted = 0,
             DeletedByAdmin = 1
         };
 
