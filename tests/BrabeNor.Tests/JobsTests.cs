@@ -68,17 +68,19 @@ namespace BrabeNor.Tests
         public async Task IndexSheetUpload_APdfTakesAFreeNameAndIsRecordedWithItsPagesAndTheNextOrder()
         {
             // BatchUpload.ProcessFileUploadToAws: a taken key gets the next free _vN name.
-            string name = Unique("Report");
+            string name = Unique("Lease Draft");
             string taken = "Volume/1/11/" + Encode(name + ".pdf");
             await AWSStorage.UploadFileToAWS(new MemoryStream(Pdf(1)), taken);
             string key = await FileFolderManagement.GetRenameFileName(taken);
-            Assert.Equal("Volume/1/11/" + name + "_v1.pdf", key);
+            Assert.Equal("Volume/1/11/" + Encode(name + "_v1.pdf"), key);
             await AWSStorage.UploadFileToAWS(new MemoryStream(Pdf(2)), key);
 
-            // BatchUpload.ProcessFile and CopyFile: the document is recorded after the tab's last one.
+            // BatchUpload.ProcessFile and CopyFile: the document is recorded after the tab's last
+            // one, under the decoded name.
             int lastOrder = await client.GetDocumentOrderAsync(11);
-            string fileName = Path.GetFileName(key);
-            string result = await FileFolderManagement.InsertDocument(11, key, Path.GetFileNameWithoutExtension(fileName), ((int)Class.Document).ToString(), client, Bob, key, fileName);
+            string fileName = name + "_v1.pdf";
+            string workItemPath = "Volume/1/11/" + fileName;
+            string result = await FileFolderManagement.InsertDocument(11, workItemPath, Path.GetFileNameWithoutExtension(fileName), ((int)Class.Document).ToString(), client, Bob, workItemPath, fileName);
 
             Assert.EndsWith("#" + (lastOrder + 1), result);
             long documentId = Convert.ToInt64(result.Split('#')[0]);

@@ -136,7 +136,7 @@ namespace BrabeNor.DeamonExe
                 string fileName = Path.GetFileNameWithoutExtension(newPath);
                 string fileExtension = Path.GetExtension(newPath);
                 string fileDirectory = newPath.Substring(0, newPath.LastIndexOf("/"));
-                newPath = fileDirectory + "/" + fileName + fileExtension;
+                newPath = fileDirectory + "/" + HttpUtility.UrlPathEncode(fileName + fileExtension).Replace("%", "$");
             }
             var fileBytes = await AWSStorage.DownloadFileFromAws(newPath);
             var workItem = GetWorkItem(Convert.ToInt32(GetFolderIdFromPath(newPath)), dividerId, !string.IsNullOrEmpty(workItemPath) ? Path.GetFileName(workItemPath) : Path.GetFileName(newPath), Path.GetExtension(newPath), fileBytes, client, uid);
