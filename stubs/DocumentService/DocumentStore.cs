@@ -79,7 +79,9 @@ public class DocumentStore
     // Download
     public WCFSearchFileFoldersInforResultData[] GetFileFoldersInfor(GetFileFoldersInforRequestBody b)
     {
-        var folders = data.Folders.Where(f => f.OfficeID == b.officeId).ToList();
+        // A sub-user works in the folders of its office, parentUId.
+        string office = b.isSubUser ? b.parentUId : b.officeId;
+        var folders = data.Folders.Where(f => f.OfficeID == office).ToList();
         IEnumerable<WCFSearchFileFoldersInforResultData> sorted = b.columnSort == "CreatedDate desc"
             ? folders.OrderByDescending(f => f.CreatedDate) : folders.OrderBy(f => f.FolderName, StringComparer.OrdinalIgnoreCase);
         var page = sorted.Skip((b.PageIndexId - 1) * b.PageSize).Take(b.PageSize).ToArray();

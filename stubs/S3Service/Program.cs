@@ -4,7 +4,8 @@
 // CopyObject (PUT with x-amz-copy-source), GetObject, GetObjectMetadata (HEAD), DeleteObject and
 // ListObjects (v1) by prefix. Start:
 //   dotnet run --project stubs/S3Service -- --urls http://127.0.0.1:8751
-// and point the SDK at it with AWS_ENDPOINT_URL_S3=http://127.0.0.1:8751.
+// and point the SDK at it with AWS_ENDPOINT_URL_S3=http://127.0.0.1:8751. The folder seed/ beside
+// this file holds, in the --data layout, the objects of the document service's seeded documents.
 using System.Security.Cryptography;
 using System.Text;
 using System.Xml.Linq;
