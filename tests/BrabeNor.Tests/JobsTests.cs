@@ -107,6 +107,10 @@ namespace BrabeNor.Tests
             var document = (await client.GetDocumentByFolderIdAsync(Bob, 1)).Body.GetDocumentByFolderIdResult.Single(d => d.DocumentID == documentId);
             Assert.Equal((int)StreamType.JPG, document.FileExtention);
             Assert.True(await AWSStorage.IsFileExist("Volume/1/11/" + name + ".pdf"));
+            // The PDF's page takes the image's own size.
+            var pdf = new iTextSharp.text.pdf.PdfReader(await AWSStorage.DownloadFileFromAws("Volume/1/11/" + name + ".pdf"));
+            Assert.Equal(1, pdf.GetPageSize(1).Width);
+            Assert.Equal(1, pdf.GetPageSize(1).Height);
         }
     }
 }

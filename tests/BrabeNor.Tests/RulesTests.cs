@@ -37,5 +37,13 @@ namespace BrabeNor.Tests
             string result = await FileFolderManagement.InsertDocument(21, key, "refused", ((int)Class.Document).ToString(), new QuanetecWCFServiceClient(), "b0b00000-0000-4000-8000-000000000001", key, "refused.pdf");
             Assert.Equal("0", result);
         }
+
+        [Fact]
+        public void GetWorkItem_ThrowsWhenTheMovedUserCheckFails()
+        {
+            // Nothing listens there: the service call fails, and no item without a folder or path is built.
+            var unreachable = new QuanetecWCFServiceClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress("http://127.0.0.1:9/webservice.asmx"));
+            Assert.ThrowsAny<Exception>(() => FileFolderManagement.GetWorkItem(1, 11, "a.pdf", ".pdf", new byte[] { 1 }, unreachable, "b0b00000-0000-4000-8000-000000000001"));
+        }
     }
 }

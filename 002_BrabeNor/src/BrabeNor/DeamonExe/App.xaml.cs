@@ -36,7 +36,7 @@ namespace Brabenor.DeamonExe
             {
                 // The pack URI is relative and includes the assembly name, so renaming the
                 // assembly breaks every window path.
-                Uri uri = new Uri("/BrabeNor.DeamonExe;component/" + path, UriKind.Relative);
+                Uri uri = new Uri("/BrabeNor.DeamonExe;component" + path, UriKind.Relative);
                 Window w = (Window)LoadComponent(uri);
                 w.Show();
             }

@@ -14,8 +14,7 @@ namespace Brabenor.DeamonExe
 {
     /// <summary>
     /// Every operation first calls Set_s3Client, which builds a new client from the configured
-    /// keys. GetObjectSize does not call it, so it depends on an earlier call having set the
-    /// client.
+    /// keys.
     /// </summary>
     public static class AWSStorage
     {
@@ -141,18 +140,17 @@ namespace Brabenor.DeamonExe
                 {
                     if (response.HttpStatusCode == System.Net.HttpStatusCode.OK)
                     {
-                        // The returned stream has already been disposed here, so callers can call
-                        // ToArray on it but cannot read or seek it.
-                        using (ms = new System.IO.MemoryStream())
-                        {
-                            await response.ResponseStream.CopyToAsync(ms);
-                        }
+                        // The returned stream stays open and is rewound, so callers can read or
+                        // seek it.
+                        ms = new System.IO.MemoryStream();
+                        await response.ResponseStream.CopyToAsync(ms);
                     }
                 }
 
                 if (ms == null || ms.ToArray().Length < 1)
                     throw new FileNotFoundException(string.Format("The document '{0}' is not found", file));
 
+                ms.Position = 0;
                 return ms;
             }
 
@@ -179,15 +177,17 @@ namespace Brabenor.DeamonExe
                 // SharedWithMeTab folder keep newObjectName exactly as given.
                 string baseFileName = Path.GetFileNameWithoutExtension(newObjectName) + Path.GetExtension(newObjectName).ToLower();
                                                
+                // A new name without an extension keeps the old one.
                 if (newObjectName.LastIndexOf('.') > 0)
                     newFilePath = folderPath + "/" + (folder == Folders.SharedWithMeTab ? newObjectName : baseFileName);
                 else
-                    newFilePath = folderPath + "/" + (folder == Folders.SharedWithMeTab ? newObjectName : baseFileName);
+                    newFilePath = folderPath + "/" + (folder == Folders.SharedWithMeTab ? newObjectName : baseFileName) + extension;
 
                 var resRenameObj = MoveObject(errorMsg, oldObjectPath, newFilePath, folder, userid);
-                // Reading .Result blocks until the move finishes. Errors from MoveObject come back
-                // in Item1, but errorMsg is not updated from it.
-                newFilePath = resRenameObj.Result.Item2;
+                // Reading .Result blocks until the move finishes. An error from MoveObject comes
+                // back in Item1 and is handed on in errorMsg, with an empty path.
+                errorMsg = resRenameObj.Result.Item1;
+                newFilePath = string.IsNullOrEmpty(errorMsg) ? resRenameObj.Result.Item2 : String.Empty;
 
                 return newFilePath;
             }
@@ -334,14 +334,14 @@ namespace Brabenor.DeamonExe
                     DestinationKey = CorrectPath(newFile)
                 };
                 // S3 has no rename, so the file is copied and then the source is deleted. A
-                // failure at either step is silently swallowed, which can leave both copies or
-                // neither moved.
+                // failure at either step is thrown on to the caller.
                 await s3Client.CopyObjectAsync(copyRequest);
                 var deleteRequest = new DeleteObjectRequest { BucketName = bucketName, Key = CorrectPath(oldFile) };
                 await s3Client.DeleteObjectAsync(deleteRequest);
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -385,9 +385,9 @@ namespace Brabenor.DeamonExe
             {
                 Set_s3Client();
                 String objectToUploaded = string.Empty;
-                // The source key uses the lowercased name while the destination keeps the original
-                // case, so the source object must be stored in lowercase.
-                String sourceObjectName = GeneratePath(fileName.ToLower(), folder, folderId);
+                // The source key lowercases the extension, as uploads store it, while the
+                // destination keeps the original case.
+                String sourceObjectName = GeneratePath(Path.GetFileNameWithoutExtension(fileName) + Path.GetExtension(fileName).ToLower(), folder, folderId);
 
                 objectToUploaded = GeneratePath(fileName, folder, folderId);
                 var request = new ListObjectsRequest
@@ -405,11 +405,10 @@ namespace Brabenor.DeamonExe
                 await s3Client.CopyObjectAsync(bucketName, fromUid + "/" + sourceObjectName, bucketName, toUid + "/" + objectToUploaded);
                 return objectToUploaded;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // The error message is returned in place of the path, so callers cannot tell the
-                // two apart by type.
-                return ex.Message;
+                // An empty path tells the caller that the copy failed.
+                return String.Empty;
             }
         }
 
@@ -438,7 +437,7 @@ namespace Brabenor.DeamonExe
                 fileName = fileName.Replace("$20", " ");
                 fileName = SubStringFilename(fileName);
 
-                fileName = Path.GetFileNameWithoutExtension(fileName) + Path.GetExtension(fileName).ToLower();
+                fileName = fileName.Substring(0, fileName.LastIndexOf('/') + 1) + Path.GetFileNameWithoutExtension(fileName) + Path.GetExtension(fileName).ToLower();
 
                 String objectToUploaded = string.Empty;
                 // A name such as "sub/x.pdf" overrides folderID with "sub". A leading '/' at index
@@ -528,6 +527,7 @@ namespace Brabenor.DeamonExe
         /// </summary>
         public async static Task<long> GetObjectSize(String key)
         {
+            Set_s3Client();
             GetObjectMetadataResponse response = await s3Client.GetObjectMetadataAsync(bucketName, key);
             return response.ContentLength;
         }
@@ -688,12 +688,12 @@ namespace Brabenor.DeamonExe
         public static String SubStringFilename(String fileName)
         {
 
-            // Only names containing ".pdf" after position 0 are trimmed around the base name; all
-            // others are trimmed as a whole.
+            // Only names containing ".pdf" after position 0 are trimmed around the base name,
+            // keeping any folder part before the last '/'; all others are trimmed as a whole.
             if (!(fileName.LastIndexOf(".pdf") > 0))
                 fileName = fileName.Trim();
             else
-                fileName = Path.GetFileNameWithoutExtension(fileName).Trim() + Path.GetExtension(fileName);
+                fileName = fileName.Substring(0, fileName.LastIndexOf('/') + 1) + Path.GetFileNameWithoutExtension(fileName).Trim() + Path.GetExtension(fileName);
 
             return fileName;
 

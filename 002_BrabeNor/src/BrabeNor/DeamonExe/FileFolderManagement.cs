@@ -93,16 +93,16 @@ namespace BrabeNor.DeamonExe
 
         /// <summary>
         /// Builds the work item for a document. For a user moved to another login, the path is
-        /// prefixed with the UID. Any exception is swallowed, so callers may get a partly or wholly
-        /// empty item.
+        /// prefixed with the UID. A failing moved-user check is thrown to the caller; any later
+        /// exception is swallowed, so callers may get a partly filled item.
         /// </summary>
         public static WorkItem GetWorkItem(int folderId, long dividerId, string fileName, string extension, byte[] fileBytes, ServiceReference1.QuanetecWCFServiceClient client, string? uid = null)
         {
             WorkItem wi = new();
+            // Blocks on the async service call; a result of 1 means the user is a moved user.
+            int isMoved = client.CheckIfUserExistsInMovedUserForLoginAsync(uid).Result.Body.CheckIfUserExistsInMovedUserForLoginResult;
             try
             {
-                // Blocks on the async service call; a result of 1 means the user is a moved user.
-                int isMoved = client.CheckIfUserExistsInMovedUserForLoginAsync(uid).Result.Body.CheckIfUserExistsInMovedUserForLoginResult;
                 wi.FolderID = folderId;
                 wi.DividerID = dividerId;
                 wi.UID = uid;

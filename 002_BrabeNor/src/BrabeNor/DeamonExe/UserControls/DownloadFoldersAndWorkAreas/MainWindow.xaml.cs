@@ -72,9 +72,8 @@ namespace Brabenor.DeamonExe
                     return;
                 }
                 string activeU = client.GetPasswordAsync(username).Result.Body.GetPasswordResult;
-                string defaultPwd = client.GetDefaultPasswordAsync("Default_Password").Result.Body.GetDefaultPasswordResult;
                 string Admin_Delete_Password = client.GetDefaultPasswordAsync("Admin_Delete_Password").Result.Body.GetDefaultPasswordResult;
-                if (encodedPassword == activeU || encodedPassword == defaultPwd || (username.ToLower() == "administrator" && encodedPassword == Admin_Delete_Password))
+                if (encodedPassword == activeU || (username.ToLower() == "administrator" && encodedPassword == Admin_Delete_Password))
                 {
                     if (isApproved)
                     {

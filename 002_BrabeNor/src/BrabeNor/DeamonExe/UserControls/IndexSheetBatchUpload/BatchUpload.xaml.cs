@@ -131,10 +131,13 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
 
                 int rowCount = result.Tables[0].Rows.Count;
 
-                // A missing RecordLimit setting converts to 0, which rejects any sheet with rows.
+                // A missing RecordLimit setting converts to 0, which rejects any sheet with rows. A
+                // rejected sheet and the queue are dropped, as for the size limit below.
                 if (rowCount > Convert.ToInt32(ConfigurationManager.AppSettings["RecordLimit"]))
                 {
                     ShowWarningMessage("Please select file with less than " + ConfigurationManager.AppSettings["RecordLimit"] + " records!");
+                    result = null;
+                    textbox_queue.Text = string.Empty;
                     return;
                 }
 
@@ -166,11 +169,13 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                         totalSize = totalSize + convertquaneTecize;
 
                         // The running total covers only files that exist, and the check stops at
-                        // the first row that pushes the total past the limit. Rows before it have
-                        // already refreshed the queue.
+                        // the first row that pushes the total past the limit. The sheet and the
+                        // queue are then dropped, so Upload refuses until a sheet fits.
                         if (totalSize > MaxSize)
                         {
                             ShowWarningMessage("Total file size greater then " + MaxSize / 1024 / 1024 / 1024 + " GB");
+                            result = null;
+                            textbox_queue.Text = string.Empty;
                             stream.Close();
                             return;
                         }
@@ -926,15 +931,16 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     }
                     catch (NotSupportedException ex)
                     {
-                        // Blocks the UI thread until the log call finishes. Any other exception
-                        // type propagates to the caller.
-                        InsertErrorLog(ex, "CalculateFolderSize", "CalculateFolderSize", 0, 0, "").Wait();
+                        // Blocks the UI thread until the log call finishes; it runs on the thread
+                        // pool, so it does not wait for the UI thread. Any other exception type
+                        // propagates to the caller.
+                        Task.Run(() => InsertErrorLog(ex, "CalculateFolderSize", "CalculateFolderSize", 0, 0, "")).Wait();
                     }
                 }
             }
             catch (UnauthorizedAccessException ex)
             {
-                InsertErrorLog(ex, "CalculateFolderSize", "CalculateFolderSize", 0, 0, "").Wait();
+                Task.Run(() => InsertErrorLog(ex, "CalculateFolderSize", "CalculateFolderSize", 0, 0, "")).Wait();
             }
             return totalSize;
         }
