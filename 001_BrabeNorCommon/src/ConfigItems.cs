@@ -157,8 +157,8 @@ namespace BrabeNor.Common
         public static string EmailPassword { get { return Convert.ToString(Configuration["Data:EmailPassword"]); } }
         public static string PartnerCC { get { return Convert.ToString(Configuration["Data:PartnerCC"]); } }
         public static string PartnerEmail { get { return Convert.ToString(Configuration["Data:PartnerEmail"]); } }
-        public static string EmailServer { get { return Convert.ToString(Configuration["Data:PartnerCC"]); } }
-        public static string EmailServerPrivate { get { return Convert.ToString(Configuration["Data:PartnerEmail"]); } }
+        public static string EmailServer { get { return Convert.ToString(Configuration["Data:EmailServer"]); } }
+        public static string EmailServerPrivate { get { return Convert.ToString(Configuration["Data:EmailServerPrivate"]); } }
         public static string AJiwaniEmail { get { return Convert.ToString(Configuration["Data:JDoeEmail"]); } }
         public static string ComplianceEmail { get { return Convert.ToString(Configuration["Data:ComplianceEmail"]); } }
         public static string INFOEMAIL { get { return Convert.ToString(Configuration["Data:INFOEMAIL"]); } }
