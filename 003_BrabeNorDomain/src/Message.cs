@@ -7,10 +7,9 @@ public class Message
 	public int MID { get; set; }
 
 	/// <summary>
-	/// The dot does not match a newline, so any multi-line text fails validation whatever its
-	/// length. A null value passes this attribute.
+	/// Any character counts, line breaks included. A null value passes this attribute.
 	/// </summary>
-	[RegularExpression("^.{0,2000}$", ErrorMessage = "Message can't be more than 2000 characters")]
+	[RegularExpression(@"^[\s\S]{0,2000}$", ErrorMessage = "Message can't be more than 2000 characters")]
 	public string MainMessage { get; set; }
 
 	/// <summary>
