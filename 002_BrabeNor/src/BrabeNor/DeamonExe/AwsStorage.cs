@@ -519,7 +519,15 @@ namespace Brabenor.DeamonExe
                 Prefix = folderName
             };
             var response = await s3Client.ListObjectsAsync(request);
-            return response.S3Objects.Count();
+            int count = response.S3Objects.Count();
+            // A listing comes a page at a time; each next page starts after the last key read.
+            while (response.IsTruncated)
+            {
+                request.Marker = response.S3Objects.Last().Key;
+                response = await s3Client.ListObjectsAsync(request);
+                count += response.S3Objects.Count();
+            }
+            return count;
         }
 
         /// <summary>

@@ -166,16 +166,14 @@ namespace Brabenor.DeamonExe.UserControls
                             folderId = item.FolderID;
                             string Text = "Folder " + folderName + " is downloading....\n";
                             DisplayTextBoxValue(textBox1, Text);
-                            // The first queue line containing the folder name is removed, so a
-                            // name that is a substring of another may remove the wrong line.
-                            if (textbox_queue.Text != "") RemoveLinesContainingToken(textbox_queue, folderName);
+                            // The folder's queue line, which shows its ComboFileNumber, is removed.
+                            if (textbox_queue.Text != "") RemoveLinesContainingToken(textbox_queue, item.ComboFileNumber);
                             DownloadFolder.InsertInfoLog("Download folder", "Start", folderId, 0, userid, 0, folderName);
 
                             var documentSets = client.GetDocumentByFolderIdAsync(userid, item.FolderID).Result.Body.GetDocumentByFolderIdResult;
 
                             // A folder with no documents is still counted as a success and then
-                            // skipped. The header here shows the count minus one, while the header
-                            // after a normal success shows the count itself.
+                            // skipped. The header shows the count, as after a normal success.
                             if (documentSets.Count() == 0)
                             {
                                 string message = "Folder " + folderName + " has 0 tabs ! \n";
@@ -184,7 +182,7 @@ namespace Brabenor.DeamonExe.UserControls
 
                                 message = "(" + _folderSuccessCount.ToString() + ")  " + folderName;
                                 DisplayTextBoxValue(textbox_success, message);
-                                SuccessTabHeader.Header = "Successful download(" + (_folderSuccessCount - 1).ToString() + ")";
+                                SuccessTabHeader.Header = "Successful download(" + _folderSuccessCount.ToString() + ")";
                                 textbox_success.AppendText(Environment.NewLine);
 
                                 _folderSuccessCount++;
@@ -570,8 +568,9 @@ namespace Brabenor.DeamonExe.UserControls
             }), System.Windows.Threading.DispatcherPriority.Background);
         }
         /// <summary>
-        /// Only the first matching line is removed, and empty lines are dropped while the text is
-        /// rebuilt. The result is always written to textbox_queue, whatever tb is passed.
+        /// Only the first line whose text after the "(n)" counter is the token is removed, and empty
+        /// lines are dropped while the text is rebuilt. The result is always written to
+        /// textbox_queue, whatever tb is passed.
         /// </summary>
         private void RemoveLinesContainingToken(TextBox tb, string Token)
         {
@@ -579,7 +578,7 @@ namespace Brabenor.DeamonExe.UserControls
             {
                 string newText = string.Empty;
                 List<string> myLines = tb.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                int indx = myLines.FindIndex(str => str.Contains(Token));
+                int indx = myLines.FindIndex(str => str.Substring(str.IndexOf(')') + 1).Trim() == Token.Trim());
                 if (indx != -1)
                 {
                     myLines.RemoveAt(indx);
@@ -660,10 +659,10 @@ namespace Brabenor.DeamonExe.UserControls
         }
 
         /// <summary>
-        /// The log call is not awaited, so only errors thrown synchronously reach the catch that
-        /// falls back to the local file.
+        /// The log call is awaited without blocking the caller, so an error from the service
+        /// reaches the catch that falls back to the local file.
         /// </summary>
-        private static void InsertErrorLog(Exception ex, string errorMsg, string action, int folderId, long dividerId, string uid, long documentId = 0, string fileName = "")
+        private static async void InsertErrorLog(Exception ex, string errorMsg, string action, int folderId, long dividerId, string uid, long documentId = 0, string fileName = "")
         {
             string message = string.Empty;
             try
@@ -680,7 +679,7 @@ namespace Brabenor.DeamonExe.UserControls
 
                 // The stack trace is sent only when there is an exception; errors from a null
                 // exception send only the message.
-                DownloadFolder.client.InsertExeErrorLogAsync(message, ex != null ? ex.StackTrace : null, "DownloadFolders", action, eventData);
+                await DownloadFolder.client.InsertExeErrorLogAsync(message, ex != null ? ex.StackTrace : null, "DownloadFolders", action, eventData);
             }
             catch (Exception exc)
             {
@@ -691,12 +690,12 @@ namespace Brabenor.DeamonExe.UserControls
         /// This is the same fallback pattern as InsertErrorLog, but for info messages. It is tagged
         /// "DownloadFolders".
         /// </summary>
-        private static void InsertInfoLog(string message, string action, int folderId, long dividerId, string uid, long documentId = 0, string fileName = "")
+        private static async void InsertInfoLog(string message, string action, int folderId, long dividerId, string uid, long documentId = 0, string fileName = "")
         {
             try
             {
                 string eventData = CreateOtherParameterJsonString(folderId, dividerId, uid, documentId, fileName);
-                DownloadFolder.client.InsertExeInfoLogAsync(message, "DownloadFolders", action, eventData);
+                await DownloadFolder.client.InsertExeInfoLogAsync(message, "DownloadFolders", action, eventData);
             }
             catch (Exception exc)
             {
@@ -708,7 +707,7 @@ namespace Brabenor.DeamonExe.UserControls
         /// Work-area errors are tagged "DownloadWorkAreas" and use the work-area log file as the
         /// fallback.
         /// </summary>
-        private static void InsertErrorLog_WorkArea(Exception ex, string errorMsg, string action, string uid, long workAreaId)
+        private static async void InsertErrorLog_WorkArea(Exception ex, string errorMsg, string action, string uid, long workAreaId)
         {
             string message = string.Empty;
             try
@@ -723,19 +722,19 @@ namespace Brabenor.DeamonExe.UserControls
                     message = errorMsg + " || " + ex.Message;
                 }
 
-                DownloadFolder.client.InsertExeErrorLogAsync(message, ex != null ? ex.StackTrace : null, "DownloadWorkAreas", action, eventData);
+                await DownloadFolder.client.InsertExeErrorLogAsync(message, ex != null ? ex.StackTrace : null, "DownloadWorkAreas", action, eventData);
             }
             catch (Exception exc)
             {
                 WriteWindowServiceLog_WorkArea(uid, workAreaId, action, "Exception in DownloadFoldersAndWorkArea.InsertErrorLog_WorkArea || " + message + " || " + exc.Message);
             }
         }
-        private static void InsertInfoLog_WorkArea(string message, string action, string uid, long workAreaId = 0)
+        private static async void InsertInfoLog_WorkArea(string message, string action, string uid, long workAreaId = 0)
         {
             try
             {
                 string eventData = CreateOtherParameterJsonString_WorkArea(uid, workAreaId);
-                DownloadFolder.client.InsertExeInfoLogAsync(message, "DownloadWorkAreas", action, eventData);
+                await DownloadFolder.client.InsertExeInfoLogAsync(message, "DownloadWorkAreas", action, eventData);
             }
             catch (Exception exc)
             {

@@ -38,7 +38,7 @@ namespace Brabenor.DeamonExe
 
             
 
-                ViewControl(new Brabenor.DeamonExe.MainWindow(),null);
+                ViewControl(this,null);
                
             }
 
@@ -235,8 +235,9 @@ namespace Brabenor.DeamonExe
             {
                 LoadControl(control, true, null, ancestor, false);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -291,8 +292,9 @@ namespace Brabenor.DeamonExe
                 LoadControl(controlToLoad, false, initializationData, sender, false);
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

@@ -154,10 +154,9 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                         + Path.DirectorySeparatorChar + indexSheetRows.FolderId
                         + Path.DirectorySeparatorChar + indexSheetRows.SubFolder;
                     indexSheetRows.DocName = indexSheetRows.DocName.Replace(@"\", "/");
-                    // Same extraction as in Start, except that a separator is always skipped here.
-                    // The sheet's DocumentName backslashes were converted to '/' above so that
-                    // they match the path built with '/'.
-                    var fName = indexSheetRows.DocName.Contains(path.Replace(@"\", "/")) ? indexSheetRows.DocName.Substring(indexSheetRows.DocName.IndexOf(path.Replace(@"\", "/")) + path.Replace(@"\", "/").Length + 1) : string.Empty;
+                    // Same extraction as in Start. The sheet's DocumentName backslashes were
+                    // converted to '/' above so that they match the path built with '/'.
+                    var fName = indexSheetRows.DocName.Contains(path.Replace(@"\", "/")) ? indexSheetRows.DocName.Substring(indexSheetRows.DocName.IndexOf(path.Replace(@"\", "/")) + path.Replace(@"\", "/").Length + (string.IsNullOrEmpty(indexSheetRows.SubFolder) ? 0 : 1)) : string.Empty;
                     var sourcePath = RootPath + indexSheetRows.UserName
                         + Path.DirectorySeparatorChar + path
                         + Path.DirectorySeparatorChar + fName;
@@ -323,7 +322,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     MessageBoxResult result = MessageBox.Show("All files have been uploaded successfully", "Success");
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { ShowErrorMessage(ex.Message); }
         }
 
         protected virtual async Task Start()
