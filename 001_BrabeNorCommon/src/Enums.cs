@@ -623,13 +623,7 @@ namespace BrabeNor.Common
            ODP=11,
            JPG=12,
            PNG=13,
-           OTHERS=14,
-           /// <summary>
-           /// The names that the download reads: Pdf is PDF, and UnKnow is OTHERS, whose extension
-           /// comes from the document's full file name.
-           /// </summary>
-           Pdf=PDF,
-           UnKnow=OTHERS
+           OTHERS=14
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace BrabeNor.Tests
             // file from that type.
             Assert.Equal(StreamType.PDF, CommonHelper.GetFileExtention(".PDF"));
             Assert.Equal(StreamType.JPG, CommonHelper.GetFileExtention(".jpg"));
-            Assert.Equal(".pdf", CommonHelper.GetFileExtention(StreamType.Pdf));
+            Assert.Equal(".pdf", CommonHelper.GetFileExtention(StreamType.PDF));
             Assert.Equal(".jpg", CommonHelper.GetFileExtention(StreamType.JPG));
         }
 
@@ -21,7 +21,7 @@ namespace BrabeNor.Tests
         public void GetFileExtention_GivesOthersForAnUnknownExtensionAndNoExtensionForIt()
         {
             Assert.Equal(StreamType.OTHERS, CommonHelper.GetFileExtention(".tiff"));
-            Assert.Equal(StreamType.UnKnow, CommonHelper.GetFileExtention(string.Empty));
+            Assert.Equal(StreamType.OTHERS, CommonHelper.GetFileExtention(string.Empty));
             Assert.Equal(string.Empty, CommonHelper.GetFileExtention(StreamType.OTHERS));
         }
     }

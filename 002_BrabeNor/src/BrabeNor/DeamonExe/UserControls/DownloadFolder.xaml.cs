@@ -272,18 +272,18 @@ namespace Brabenor.DeamonExe.UserControls
                                         // fails or if CommonHelper throws, because the empty catch
                                         // leaves the default in place.
                                         string extention = ".pdf";
-                                        StreamType StreamType = StreamType.Pdf;
+                                        StreamType streamType = StreamType.PDF;
                                         try
                                         {
-                                            StreamType = (StreamType)document.FileExtention;
+                                            streamType = (StreamType)document.FileExtention;
                                             // For an unknown stream type, the extension is taken
                                             // from the document's full file name rather than from
                                             // the type.
-                                            if (StreamType == StreamType.UnKnow)
+                                            if (streamType == StreamType.OTHERS)
                                                 extention = Path.GetExtension(document.FullFileName);
                                             else
                                             {
-                                                extention = CommonHelper.GetFileExtention(StreamType);
+                                                extention = CommonHelper.GetFileExtention(streamType);
                                             }
 
                                         }
