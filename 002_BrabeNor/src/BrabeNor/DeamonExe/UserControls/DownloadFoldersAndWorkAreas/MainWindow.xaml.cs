@@ -71,9 +71,9 @@ namespace Brabenor.DeamonExe
                     MessageBox.Show("Dear valued QuaneTec user! Your QuaneTec account is currently completing system maintenance processes. This normally occurs outside business hours and sometimes can ran longer. We apologize for the inconvenience, but it should be completing shortly. Please try back a little later. Thank you!");
                     return;
                 }
-                string activeU = client.GetPasswordAsync(username).Result.Body.GetPasswordResult;
+                string storedPassword = client.GetPasswordAsync(username).Result.Body.GetPasswordResult;
                 string Admin_Delete_Password = client.GetDefaultPasswordAsync("Admin_Delete_Password").Result.Body.GetDefaultPasswordResult;
-                if (encodedPassword == activeU || (username.ToLower() == "administrator" && encodedPassword == Admin_Delete_Password))
+                if (encodedPassword == storedPassword || (username.ToLower() == "administrator" && encodedPassword == Admin_Delete_Password))
                 {
                     if (isApproved)
                     {
@@ -90,7 +90,7 @@ namespace Brabenor.DeamonExe
                             string userId = client.GetUserIdFromAspnet_UsersAsync(username).Result.Body.GetUserIdFromAspnet_UsersResult;
                             if (userId != null)
                             {
-                                WCFAccount Wcf = client.GetAllAccountDetailsByUIdAsync(userId).Result.Body.GetAllAccountDetailsByUIdResult;
+                                WCFAccount account = client.GetAllAccountDetailsByUIdAsync(userId).Result.Body.GetAllAccountDetailsByUIdResult;
                                 try
                                 {
                                     isDeletedByAdmin = client.CheckIsDeletedByAdminAsync(userId).Result.Body.CheckIsDeletedByAdminResult;
@@ -122,7 +122,7 @@ namespace Brabenor.DeamonExe
                                         item.SetValue(Control.BackgroundProperty, null);
                                         item.SetValue(Control.BorderBrushProperty, null);
                                     }
-                                    ViewControl(new Brabenor.DeamonExe.UserControls.DownloadFolder(username,Wcf.UID.ToString(),Wcf.OfficeUID.ToString(),Convert.ToBoolean(Convert.ToInt32(Wcf.IsSubUser))),null);
+                                    ViewControl(new Brabenor.DeamonExe.UserControls.DownloadFolder(username,account.UID.ToString(),account.OfficeUID.ToString(),Convert.ToBoolean(Convert.ToInt32(account.IsSubUser))),null);
 
                                 }
                             }

@@ -164,8 +164,8 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     {
                         var fileInfo = new FileInfo(sourcePath);
                         long fileSize = fileInfo.Length;
-                        var convertquaneTecize = (int)fileSize;
-                        totalSize = totalSize + convertquaneTecize;
+                        var convertedFileSize = (int)fileSize;
+                        totalSize = totalSize + convertedFileSize;
 
                         // The running total covers only files that exist, and the check stops at
                         // the first row that pushes the total past the limit. The sheet and the
@@ -771,7 +771,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                         {
                             try
                             {
-                                string ChunkAppened = "";
+                                string storedFileName = "";
                                 try
                                 {
                                     // Characters other than letters, digits and " -:,_." are
@@ -793,9 +793,9 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                                     var Buffer = memoryStream.ToArray();
                                     var base64String = Convert.ToBase64String(Buffer);
                                     memoryStream.Close();
-                                    ChunkAppened = await ProcessFileUploadToAws(folderId, dividerId, folderName, uid, base64String, _newFileName, Offset);
+                                    storedFileName = await ProcessFileUploadToAws(folderId, dividerId, folderName, uid, base64String, _newFileName, Offset);
 
-                                    if (string.IsNullOrEmpty(ChunkAppened))
+                                    if (string.IsNullOrEmpty(storedFileName))
                                     {
                                         await InsertErrorLog(null, "Failed to process file || " + Action.UploadError.ToString(), "ProcessFile", folderId, dividerId, uid, 0, _newFileName);
                                     }
@@ -805,7 +805,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                                         // The returned name is used for the stored path and the
                                         // display name so that the document record points at the
                                         // uploaded object.
-                                        var newFileName = Path.GetFileName(ChunkAppened);
+                                        var newFileName = Path.GetFileName(storedFileName);
                                         _newFileName = System.Web.HttpUtility.UrlDecode(newFileName.Replace('$', '%').ToString());
                                         String WorkItemPath = currentVolume + "/" + folderId.ToString() + "/" + dividerId.ToString() + "/" + _newFileName;
                                         String DisplayFileName = Path.GetFileNameWithoutExtension(_newFileName);
