@@ -449,7 +449,7 @@ namespace Brabenor.DeamonExe
                     fileName = fileName.Substring(fileIndex);
                 }
 
-                objectToUploaded = GeneratePath((folder == Folders.SharedWithMeTab ? fileName : fileName), folder, folderID);
+                objectToUploaded = GeneratePath(fileName, folder, folderID);
                 var request = new ListObjectsRequest
                 {
                     BucketName = bucketName,
@@ -553,8 +553,7 @@ namespace Brabenor.DeamonExe
                 Task<bool> isFileExist = IsFileExist(userID + "/" + objectPath);
                 if (isFileExist.Result)
                 {
-                    var getObjectRequest = userID + "/" + objectPath;
-                    return getObjectRequest;
+                    return userID + "/" + objectPath;
                 }
 
                 return String.Empty;
@@ -563,10 +562,6 @@ namespace Brabenor.DeamonExe
             {
                 errorMsg = ex.Message;
                 return String.Empty;
-            }
-            finally
-            {
-
             }
         }
 

@@ -62,7 +62,7 @@ namespace Brabenor.DeamonExe.UserControls
                 for (int i = 1; i < totalPage; i++)
                 {
                     // The page number is i + 1 because page 1 was already loaded above.
-                    var folderListPage = client.GetFileFoldersInforAsync(officeId, parentUId, 100, 0 + i + 1, "CreatedDate desc", isSubUser, "").Result.Body.GetFileFoldersInforResult.ToList();
+                    var folderListPage = client.GetFileFoldersInforAsync(officeId, parentUId, 100, i + 1, "CreatedDate desc", isSubUser, "").Result.Body.GetFileFoldersInforResult.ToList();
                     foreach (var item in folderListPage)
                     {
                         folderList.Add(item);
@@ -96,7 +96,7 @@ namespace Brabenor.DeamonExe.UserControls
                 textbox_queue.AppendText("WorkAreaList : ");
                 textbox_queue.AppendText(Environment.NewLine);
             }
-            int count = Helper.GetWorkAreas(workAreaList, textbox_queue);
+            Helper.GetWorkAreas(workAreaList, textbox_queue);
             // The shared work-area counter is reset to 1 so the next listing starts fresh.
             Helper.workareaCount = 1;
             return workAreaList;
@@ -112,7 +112,7 @@ namespace Brabenor.DeamonExe.UserControls
             {
                 if (textbox_queue.Text == "")
                 {
-                    MessageBoxResult result = System.Windows.MessageBox.Show("There is no folder to download!", "Error");
+                    System.Windows.MessageBox.Show("There is no folder to download!", "Error");
                     return;
                 }
                 else
@@ -130,7 +130,7 @@ namespace Brabenor.DeamonExe.UserControls
                         SuccessTabHeader.Header = "Successful transfer(" + (_folderSuccessCount - 1).ToString() + ")";
                         if (textbox_queue.Text == "") QueueTabHeader.Header = "Queued Folders";
                         _folderSuccessCount = 1;
-                        MessageBoxResult result = System.Windows.MessageBox.Show("All Folders and WorkAreas have been downloaded successfully", "Success");
+                        System.Windows.MessageBox.Show("All Folders and WorkAreas have been downloaded successfully", "Success");
                     }
 
                 }
@@ -341,7 +341,7 @@ namespace Brabenor.DeamonExe.UserControls
                                         var extExist = await AWSStorage.IsFileExist(nfsFilePath); 
                                         if (extExist)
                                         {
-                                            finalPath = nfsFilePath; ;
+                                            finalPath = nfsFilePath;
                                         }
                                         else if (await AWSStorage.IsFileExist(awsSourceFilePath3))   
                                         {
@@ -625,9 +625,8 @@ namespace Brabenor.DeamonExe.UserControls
                     sw.Dispose();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string Error = ex.Message;
             }
         }
         public static void WriteWindowServiceLog_WorkArea(string uid, long workAreaId, string action, string errorMsg = "")
@@ -652,9 +651,8 @@ namespace Brabenor.DeamonExe.UserControls
                     sw.Dispose();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string Error = ex.Message;
             }
         }
 

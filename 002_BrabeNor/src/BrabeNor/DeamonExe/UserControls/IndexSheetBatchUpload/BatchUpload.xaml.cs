@@ -93,7 +93,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString());
+                        MessageBox.Show(ex.Message);
                         lblFileName.Content = string.Empty;
                     }
                 }
@@ -199,11 +199,11 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
             // Every field is optional. A missing column or an empty cell leaves the model's
             // previous value in place, and ReadExcelFile reuses one model across rows.
             if (columns.Contains("UserName") && !string.IsNullOrEmpty(row.Field<string>("UserName")))
-                indexSheetRows.UserName = row.Field<string>("UserName")?.ToString()?.Trim();
+                indexSheetRows.UserName = row.Field<string>("UserName")?.Trim();
 
             if (columns.Contains("CabinetName") && !string.IsNullOrEmpty(row.Field<string>("CabinetName")))
             {
-                indexSheetRows.CabinetName = row.Field<string>("CabinetName").ToString().Trim();
+                indexSheetRows.CabinetName = row.Field<string>("CabinetName").Trim();
                 System.Text.RegularExpressions.RegexOptions options = System.Text.RegularExpressions.RegexOptions.None;
                 // Runs of spaces collapse to one, so "A  B" becomes "A B" and then "A_B" in the
                 // path.
@@ -218,7 +218,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
 
             if (columns.Contains("FolderName") && !string.IsNullOrEmpty(row.Field<string>("FolderName")))
             {
-                indexSheetRows.FolderName = row.Field<string>("FolderName").ToString().Trim();
+                indexSheetRows.FolderName = row.Field<string>("FolderName").Trim();
                 indexSheetRows.TabName = indexSheetRows.FolderName;
                 // The folder name doubles as the tab, first and last name for newly created
                 // folders.
@@ -229,13 +229,13 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
             if (columns.Contains("FileNumber") && !string.IsNullOrEmpty(Convert.ToString(row.Field<object>("FileNumber"))))
                 indexSheetRows.FileNumber = Convert.ToString(row.Field<object>("FileNumber"));
             if (columns.Contains("Alert") && !string.IsNullOrEmpty(row.Field<string>("Alert")))
-                indexSheetRows.Alert = row.Field<string>("Alert").ToString().Trim();
+                indexSheetRows.Alert = row.Field<string>("Alert").Trim();
             if (columns.Contains("Status") && !string.IsNullOrEmpty(row.Field<string>("Status")))
-                indexSheetRows.Status = row.Field<string>("Status").ToString().Trim();
+                indexSheetRows.Status = row.Field<string>("Status").Trim();
             if (columns.Contains("DocumentName") && !string.IsNullOrEmpty(row.Field<string>("DocumentName")))
-                indexSheetRows.DocName = row.Field<string>("DocumentName").ToString().Trim();
+                indexSheetRows.DocName = row.Field<string>("DocumentName").Trim();
             if (columns.Contains("RenameDocumentName") && !string.IsNullOrEmpty(row.Field<string>("RenameDocumentName")))
-                indexSheetRows.RenameDocName = row.Field<string>("RenameDocumentName").ToString().Trim();
+                indexSheetRows.RenameDocName = row.Field<string>("RenameDocumentName").Trim();
         }
 
         protected void FetchFilesFromCDrive()
@@ -319,7 +319,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                         QueueTabHeader.Header = "Queued Folders";
                     _fileSuccessCount = 1;
 
-                    MessageBoxResult result = MessageBox.Show("All files have been uploaded successfully", "Success");
+                    MessageBox.Show("All files have been uploaded successfully", "Success");
                 }
             }
             catch (Exception ex) { ShowErrorMessage(ex.Message); }
@@ -446,7 +446,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                                             // UI thread waits for the folder to be created.
                                             var folderData = client.CreateNewFolderAsync(fileFolderBoxModel).Result.Body
                                                 .CreateNewFolderResult;
-                                            folderId = Convert.ToInt32(folderData.FolderID.folderId);
+                                            folderId = folderData.FolderID.folderId;
                                             if (folderData.FolderData.Any())
                                                 tabDetails = folderData.FolderData.ToList();
                                         }
@@ -549,7 +549,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     // folderId is overwritten with each inspected tab's folder, so a folder
                     // created earlier in Start is replaced by the folder of the tab rows, which
                     // decides whether CopyFile or CreateDivider is reached.
-                    folderId = Convert.ToInt32(tabRow.FolderID);
+                    folderId = tabRow.FolderID;
                     // A tab entry may carry a path prefix and a colour suffix, so only the text
                     // after the last backslash and before the first '#' is compared,
                     // case-insensitively, with the service tab name. For example
@@ -557,7 +557,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     if (string.Compare(tab.Substring(tab.LastIndexOf('\\') + 1).Split('#')[0].Trim(), tabRow.Name.ToString(), true) == 0)
                     {
                         isTabFound = true;
-                        tabId = Convert.ToInt64(tabRow.DividerID);
+                        tabId = tabRow.DividerID;
                         break;
                     }
                 }
@@ -593,7 +593,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     {
                         try
                         {
-                            tabId = Convert.ToInt64((await client.CreateDividerAsync(tab.Substring(tab.LastIndexOf('\\') + 1).Split('#')[0].Trim(), uid, folderId, color)).Body.CreateDividerResult);
+                            tabId = (await client.CreateDividerAsync(tab.Substring(tab.LastIndexOf('\\') + 1).Split('#')[0].Trim(), uid, folderId, color)).Body.CreateDividerResult;
                             await InsertInfoLog(Action.TabCreated.ToString(), "FindOrCreateTab", folderId, tabId, uid);
                             await CopyFile(tabId, folderId, folderName, uid, filePath, renameFilePath);
                         }
@@ -752,18 +752,14 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                         Path.GetExtension(filename).ToLower() == ".tiff")
                     {
                         String FolderID = folderId.ToString();
-                        String DividerID = dividerId.ToString();
                         string path = Convert.ToString(ConfigurationManager.AppSettings["CurrentVolume"]) + Path.DirectorySeparatorChar + FolderID + Path.DirectorySeparatorChar + dividerId;
-                        string encodeName = System.Web.HttpUtility.UrlPathEncode(filename);
-                        encodeName = encodeName.Replace("%", "$");
                         string fileName = path + Path.DirectorySeparatorChar + ChangeExtension(filename);
 
                         // The rename name, if any, replaces the generated name. The '$' escapes
                         // are then turned back into '%' and URL-decoded.
                         _newFileName = string.IsNullOrEmpty(renameFileName) ? Path.GetFileName(fileName) : Path.GetFileName(renameFileName);
 
-                        encodeName = _newFileName;
-                        _newFileName = System.Web.HttpUtility.UrlDecode(_newFileName.Replace('$', '%').ToString());
+                        _newFileName = System.Web.HttpUtility.UrlDecode(_newFileName.Replace('$', '%'));
 
                         int Offset = 0;
                         long FileSize = new FileInfo(sourcePath + Path.DirectorySeparatorChar + filename).Length;
@@ -806,7 +802,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                                         // display name so that the document record points at the
                                         // uploaded object.
                                         var newFileName = Path.GetFileName(storedFileName);
-                                        _newFileName = System.Web.HttpUtility.UrlDecode(newFileName.Replace('$', '%').ToString());
+                                        _newFileName = System.Web.HttpUtility.UrlDecode(newFileName.Replace('$', '%'));
                                         String WorkItemPath = currentVolume + "/" + folderId.ToString() + "/" + dividerId.ToString() + "/" + _newFileName;
                                         String DisplayFileName = Path.GetFileNameWithoutExtension(_newFileName);
                                         BrabeNor.Common.Enums.Class edfileClass = BrabeNor.Common.Enums.Class.Document;
@@ -862,7 +858,7 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                 await AWSStorage.UploadFileToAWS(new MemoryStream(fileStream), filePath);
 
                 var correctFileName = Path.GetFileName(fileName);
-                correctFileName = System.Web.HttpUtility.UrlDecode(correctFileName.Replace('$', '%').ToString());
+                correctFileName = System.Web.HttpUtility.UrlDecode(correctFileName.Replace('$', '%'));
                 return correctFileName;
             }
             catch (Exception ex1)
@@ -875,10 +871,8 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
 
         private string ChangeExtension(string path)
         {
-            string newFilePath = string.Empty;
-            newFilePath = Path.GetFileNameWithoutExtension(path)
+            return Path.GetFileNameWithoutExtension(path)
                                 + Path.GetExtension(path).ToLower().Replace(".jpeg", ".jpg");
-            return newFilePath;
         }
 
         private void Reset_Click(object sender, RoutedEventArgs e)
@@ -979,9 +973,8 @@ namespace Brabenor.DeamonExe.UserControls.IndexSheetBatchUpload
                     w.Dispose();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string error = ex.Message;
             }
         }
         protected async Task InsertErrorLog(Exception ex, string errorMsg, string action, int folderId, long dividerId, string uid, long documentId = 0, string fileName = "")
